@@ -30,8 +30,8 @@ public class Component : Object
 
 public class Transform : Component
 {
-    public Vector3 eulerAngles { get; set => field = new(Wrap(value.x), Wrap(value.y), Wrap(value.z)); }
-    public Vector3 forward => new(0, -float.SinPi(eulerAngles.x / 180), float.CosPi(eulerAngles.x / 180));
+    public Vector3 eulerAngles { get; set { var (x, y, z) = value; if (Wrap(x) is > 90 and < 270) (x, y, z) = (180 - x, y + 180, z + 180); field = new(Wrap(x), Wrap(y), Wrap(z)); } }
+    public Vector3 forward => new(0, -float.SinPi(eulerAngles.x / 180), float.CosPi(eulerAngles.x / 180) * float.CosPi(eulerAngles.y / 180));
     static float Wrap(float angle) => (angle % 360 + 360) % 360;
 }
 

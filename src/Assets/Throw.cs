@@ -35,7 +35,7 @@ public class Throw : MonoBehaviour
         else if(on)
         {
              go.eulerAngles = new Vector3(go.eulerAngles.x - 1, 0, 0);
-             if (go.eulerAngles.x <= 200)
+             if (go.eulerAngles.x <= 312)
             {
                 if(go.eulerAngles.x > 91)
                 {
