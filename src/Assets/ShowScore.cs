@@ -22,10 +22,10 @@ public class ShowScore : MonoBehaviour
              ApplicationData.FinalScore++;
              txt.text = ApplicationData.FinalScore.ToString("0");
              Debug.Log("Ball Recognized");
-             StartCoroutine(Example());
+             StartCoroutine(Timer());
         }
     }
-    IEnumerator Example()
+    IEnumerator Timer()
     {
         print(Time.time);
         yield return new WaitForSeconds(1);
